@@ -5,6 +5,7 @@ namespace EReceteTest.erecetesvc {
     using System.Web.Services.Protocols;
     using System;
     using System.Xml.Serialization;
+    using EReceteTest.EReceteReference;
 
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17379")]
