@@ -199,6 +199,17 @@ namespace EReceteTest.Tests {
             ReceteEkleCompletedEventArgs hata = (ReceteEkleCompletedEventArgs)wait(() => this.client.ReceteEkleAsync(null));
             Assert.IsAssignableFrom<SoapException>(hata.Error);
             Assert.Throws<TargetInvocationException>(() => hata.Result);
+
+            // CancelAsync hangs up in mid-call; the service must go on answering.
+            Recete buyuk = Yeni("iptal-async", DateTime.Now);
+            buyuk.ReceteIlac = Enumerable.Range(0, 1000).Select(i => new ReceteIlac { IlacBarkod = "8699" }).ToArray();
+            for (int i = 0; i < 20; i++) {
+                object userState = new object();
+                this.client.ReceteEkleAsync(buyuk, userState);
+                Thread.Sleep(i);
+                this.client.CancelAsync(userState);
+            }
+            Assert.Null(this.client.ReceteGetir("yok").Result);
         }
     }
 }

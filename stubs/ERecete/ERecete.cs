@@ -52,7 +52,13 @@ namespace EReceteTest.Stubs {
                 catch (Exception) {
                     return;
                 }
-                this.Answer(context);
+                try {
+                    this.Answer(context);
+                }
+                catch (Exception) {
+                    // The caller hung up (CancelAsync, say) before its answer or fault was written.
+                    context.Response.Abort();
+                }
             }
         }
 
