@@ -94,231 +94,231 @@ namespace EReceteTest.erecetesvc {
 
         public event ReceteEkleCompletedEventHandler ReceteEkleCompleted{
             add{
-                ReceteEkleCompletedEventHandler cb;
-                ReceteEkleCompletedEventHandler cb2 = receteEkleCompleted;
+                ReceteEkleCompletedEventHandler expected;
+                ReceteEkleCompletedEventHandler current = receteEkleCompleted;
                 do{
-                    cb = cb2;
-                    ReceteEkleCompletedEventHandler cb3 = (ReceteEkleCompletedEventHandler)(object)System.Delegate.Combine(cb, value);
-                    cb2 = System.Threading.Interlocked.CompareExchange(ref receteEkleCompleted, cb3, cb);
-                } while((object)cb2 != (object)cb);
+                    expected = current;
+                    ReceteEkleCompletedEventHandler updated = (ReceteEkleCompletedEventHandler)System.Delegate.Combine(expected, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref receteEkleCompleted, updated, expected);
+                } while((object)current != (object)expected);
             }
             remove{
-                ReceteEkleCompletedEventHandler cb;
-                ReceteEkleCompletedEventHandler cb2 = receteEkleCompleted;
+                ReceteEkleCompletedEventHandler expected;
+                ReceteEkleCompletedEventHandler current = receteEkleCompleted;
                 do{
-                    cb = cb2;
-                    ReceteEkleCompletedEventHandler cb3 = (ReceteEkleCompletedEventHandler)(object)System.Delegate.Remove(cb, value);
-                    cb2 = System.Threading.Interlocked.CompareExchange(ref receteEkleCompleted, cb3, cb);
-                } while((object)cb2 != (object)cb);
+                    expected = current;
+                    ReceteEkleCompletedEventHandler updated = (ReceteEkleCompletedEventHandler)System.Delegate.Remove(expected, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref receteEkleCompleted, updated, expected);
+                } while((object)current != (object)expected);
             }
         }
         
         public event ReceteDuzenleCompletedEventHandler ReceteDuzenleCompleted{
             add{
-                ReceteDuzenleCompletedEventHandler cb;
-                ReceteDuzenleCompletedEventHandler cb2 = receteDuzenleCompleted;
+                ReceteDuzenleCompletedEventHandler expected;
+                ReceteDuzenleCompletedEventHandler current = receteDuzenleCompleted;
                 do{
-                    cb = cb2;
-                    ReceteDuzenleCompletedEventHandler cb3 = (ReceteDuzenleCompletedEventHandler)(object)System.Delegate.Combine(cb, value);
-                    cb2 = System.Threading.Interlocked.CompareExchange(ref receteDuzenleCompleted, cb3, cb);
-                } while((object)cb2 != (object)cb);
+                    expected = current;
+                    ReceteDuzenleCompletedEventHandler updated = (ReceteDuzenleCompletedEventHandler)System.Delegate.Combine(expected, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref receteDuzenleCompleted, updated, expected);
+                } while((object)current != (object)expected);
             }
             remove{
-                ReceteDuzenleCompletedEventHandler cb;
-                ReceteDuzenleCompletedEventHandler cb2 = receteDuzenleCompleted;
+                ReceteDuzenleCompletedEventHandler expected;
+                ReceteDuzenleCompletedEventHandler current = receteDuzenleCompleted;
                 do{
-                    cb = cb2;
-                    ReceteDuzenleCompletedEventHandler cb3 = (ReceteDuzenleCompletedEventHandler)(object)System.Delegate.Remove(cb, value);
-                    cb2 = System.Threading.Interlocked.CompareExchange(ref receteDuzenleCompleted, cb3, cb);
-                } while((object)cb2 != (object)cb);
+                    expected = current;
+                    ReceteDuzenleCompletedEventHandler updated = (ReceteDuzenleCompletedEventHandler)System.Delegate.Remove(expected, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref receteDuzenleCompleted, updated, expected);
+                } while((object)current != (object)expected);
             }
         }
         
         public event ReceteIptalCompletedEventHandler ReceteIptalCompleted{
             add{
-                ReceteIptalCompletedEventHandler cb;
-                ReceteIptalCompletedEventHandler cb2 = receteIptalCompleted;
+                ReceteIptalCompletedEventHandler expected;
+                ReceteIptalCompletedEventHandler current = receteIptalCompleted;
                 do{
-                    cb = cb2;
-                    ReceteIptalCompletedEventHandler cb3 = (ReceteIptalCompletedEventHandler)(object)System.Delegate.Combine(cb, value);
-                    cb2 = System.Threading.Interlocked.CompareExchange(ref receteIptalCompleted, cb3, cb);
-                } while((object)cb2 != (object)cb);
+                    expected = current;
+                    ReceteIptalCompletedEventHandler updated = (ReceteIptalCompletedEventHandler)System.Delegate.Combine(expected, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref receteIptalCompleted, updated, expected);
+                } while((object)current != (object)expected);
             }
             remove{
-                ReceteIptalCompletedEventHandler cb;
-                ReceteIptalCompletedEventHandler cb2 = receteIptalCompleted;
+                ReceteIptalCompletedEventHandler expected;
+                ReceteIptalCompletedEventHandler current = receteIptalCompleted;
                 do{
-                    cb = cb2;
-                    ReceteIptalCompletedEventHandler cb3 = (ReceteIptalCompletedEventHandler)(object)System.Delegate.Remove(cb, value);
-                    cb2 = System.Threading.Interlocked.CompareExchange(ref receteIptalCompleted, cb3, cb);
-                } while((object)cb2 != (object)cb);
+                    expected = current;
+                    ReceteIptalCompletedEventHandler updated = (ReceteIptalCompletedEventHandler)System.Delegate.Remove(expected, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref receteIptalCompleted, updated, expected);
+                } while((object)current != (object)expected);
             }
         }
         
         public event ReceteCiktisiGetirCompletedEventHandler ReceteCiktisiGetirCompleted{
             add{
-                ReceteCiktisiGetirCompletedEventHandler cb;
-                ReceteCiktisiGetirCompletedEventHandler cb2 = receteCiktisiGetirCompleted;
+                ReceteCiktisiGetirCompletedEventHandler expected;
+                ReceteCiktisiGetirCompletedEventHandler current = receteCiktisiGetirCompleted;
                 do{
-                    cb = cb2;
-                    ReceteCiktisiGetirCompletedEventHandler cb3 = (ReceteCiktisiGetirCompletedEventHandler)(object)System.Delegate.Combine(cb, value);
-                    cb2 = System.Threading.Interlocked.CompareExchange(ref receteCiktisiGetirCompleted, cb3, cb);
-                } while((object)cb2 != (object)cb);
+                    expected = current;
+                    ReceteCiktisiGetirCompletedEventHandler updated = (ReceteCiktisiGetirCompletedEventHandler)System.Delegate.Combine(expected, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref receteCiktisiGetirCompleted, updated, expected);
+                } while((object)current != (object)expected);
             }
             remove{
-                ReceteCiktisiGetirCompletedEventHandler cb;
-                ReceteCiktisiGetirCompletedEventHandler cb2 = receteCiktisiGetirCompleted;
+                ReceteCiktisiGetirCompletedEventHandler expected;
+                ReceteCiktisiGetirCompletedEventHandler current = receteCiktisiGetirCompleted;
                 do{
-                    cb = cb2;
-                    ReceteCiktisiGetirCompletedEventHandler cb3 = (ReceteCiktisiGetirCompletedEventHandler)(object)System.Delegate.Remove(cb, value);
-                    cb2 = System.Threading.Interlocked.CompareExchange(ref receteCiktisiGetirCompleted, cb3, cb);
-                } while((object)cb2 != (object)cb);
+                    expected = current;
+                    ReceteCiktisiGetirCompletedEventHandler updated = (ReceteCiktisiGetirCompletedEventHandler)System.Delegate.Remove(expected, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref receteCiktisiGetirCompleted, updated, expected);
+                } while((object)current != (object)expected);
             }
         }
         
         public event ReceteGetirCompletedEventHandler ReceteGetirCompleted{
             add{
-                ReceteGetirCompletedEventHandler cb;
-                ReceteGetirCompletedEventHandler cb2 = receteGetirCompleted;
+                ReceteGetirCompletedEventHandler expected;
+                ReceteGetirCompletedEventHandler current = receteGetirCompleted;
                 do{
-                    cb = cb2;
-                    ReceteGetirCompletedEventHandler cb3 = (ReceteGetirCompletedEventHandler)(object)System.Delegate.Combine(cb, value);
-                    cb2 = System.Threading.Interlocked.CompareExchange(ref receteGetirCompleted, cb3, cb);
-                } while((object)cb2 != (object)cb);
+                    expected = current;
+                    ReceteGetirCompletedEventHandler updated = (ReceteGetirCompletedEventHandler)System.Delegate.Combine(expected, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref receteGetirCompleted, updated, expected);
+                } while((object)current != (object)expected);
             }
             remove{
-                ReceteGetirCompletedEventHandler cb;
-                ReceteGetirCompletedEventHandler cb2 = receteGetirCompleted;
+                ReceteGetirCompletedEventHandler expected;
+                ReceteGetirCompletedEventHandler current = receteGetirCompleted;
                 do{
-                    cb = cb2;
-                    ReceteGetirCompletedEventHandler cb3 = (ReceteGetirCompletedEventHandler)(object)System.Delegate.Remove(cb, value);
-                    cb2 = System.Threading.Interlocked.CompareExchange(ref receteGetirCompleted, cb3, cb);
-                } while((object)cb2 != (object)cb);
+                    expected = current;
+                    ReceteGetirCompletedEventHandler updated = (ReceteGetirCompletedEventHandler)System.Delegate.Remove(expected, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref receteGetirCompleted, updated, expected);
+                } while((object)current != (object)expected);
             }
         }
         public event ReceteGetirIdIleCompletedEventHandler ReceteGetirIdIleCompleted
         {
             add
             {
-                ReceteGetirIdIleCompletedEventHandler _cb, _cb2;
-                _cb2 = receteGetirIdIleCompleted;
+                ReceteGetirIdIleCompletedEventHandler expected, current;
+                current = receteGetirIdIleCompleted;
                 do
                 {
-                    _cb = _cb2;
-                    ReceteGetirIdIleCompletedEventHandler _cb3 = (ReceteGetirIdIleCompletedEventHandler)Delegate.Combine(_cb, value);
-                    _cb2 = System.Threading.Interlocked.CompareExchange(ref receteGetirIdIleCompleted, _cb3, _cb);
-                } while ((object)_cb2 != (object)_cb);
+                    expected = current;
+                    ReceteGetirIdIleCompletedEventHandler updated = (ReceteGetirIdIleCompletedEventHandler)Delegate.Combine(expected, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref receteGetirIdIleCompleted, updated, expected);
+                } while ((object)current != (object)expected);
             }
             remove
             {
-                ReceteGetirIdIleCompletedEventHandler _cb, _cb2;
-                _cb2 = receteGetirIdIleCompleted;
+                ReceteGetirIdIleCompletedEventHandler expected, current;
+                current = receteGetirIdIleCompleted;
                 do
                 {
-                    _cb = _cb2;
-                    ReceteGetirIdIleCompletedEventHandler _cb3 = (ReceteGetirIdIleCompletedEventHandler)Delegate.Remove(_cb, value);
-                    _cb2 = System.Threading.Interlocked.CompareExchange(ref receteGetirIdIleCompleted, _cb3, _cb);
-                } while ((object)_cb2 != (object)_cb);
+                    expected = current;
+                    ReceteGetirIdIleCompletedEventHandler updated = (ReceteGetirIdIleCompletedEventHandler)Delegate.Remove(expected, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref receteGetirIdIleCompleted, updated, expected);
+                } while ((object)current != (object)expected);
             }
         }
         public event ReceteGetirProtokolNumarasiIleCompletedEventHandler ReceteGetirProtokolNumarasiIleCompleted
         {
             add
             {
-                ReceteGetirProtokolNumarasiIleCompletedEventHandler _cb, _cb2;
-                _cb2 = receteGetirProtokolNumarasiIleCompleted;
+                ReceteGetirProtokolNumarasiIleCompletedEventHandler expected, current;
+                current = receteGetirProtokolNumarasiIleCompleted;
                 do
                 {
-                    _cb = _cb2;
-                    ReceteGetirProtokolNumarasiIleCompletedEventHandler _cb3 = (ReceteGetirProtokolNumarasiIleCompletedEventHandler)Delegate.Combine(_cb, value);
-                    _cb2 = System.Threading.Interlocked.CompareExchange(ref receteGetirProtokolNumarasiIleCompleted, _cb3, _cb);
-                } while ((object)_cb2 != (object)_cb);
+                    expected = current;
+                    ReceteGetirProtokolNumarasiIleCompletedEventHandler updated = (ReceteGetirProtokolNumarasiIleCompletedEventHandler)Delegate.Combine(expected, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref receteGetirProtokolNumarasiIleCompleted, updated, expected);
+                } while ((object)current != (object)expected);
             }
             remove
             {
-                ReceteGetirProtokolNumarasiIleCompletedEventHandler _cb, _cb2;
-                _cb2 = receteGetirProtokolNumarasiIleCompleted;
+                ReceteGetirProtokolNumarasiIleCompletedEventHandler expected, current;
+                current = receteGetirProtokolNumarasiIleCompleted;
                 do
                 {
-                    _cb = _cb2;
-                    ReceteGetirProtokolNumarasiIleCompletedEventHandler _cb3 = (ReceteGetirProtokolNumarasiIleCompletedEventHandler)Delegate.Remove(_cb, value);
-                    _cb2 = System.Threading.Interlocked.CompareExchange(ref receteGetirProtokolNumarasiIleCompleted, _cb3, _cb);
-                } while ((object)_cb2 != (object)_cb);
+                    expected = current;
+                    ReceteGetirProtokolNumarasiIleCompletedEventHandler updated = (ReceteGetirProtokolNumarasiIleCompletedEventHandler)Delegate.Remove(expected, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref receteGetirProtokolNumarasiIleCompleted, updated, expected);
+                } while ((object)current != (object)expected);
             }
         }
         public event ReceteleriGetirCompletedEventHandler ReceteleriGetirCompleted
         {
             add
             {
-                ReceteleriGetirCompletedEventHandler _cb, _cb2;
-                _cb2 = receteleriGetirCompleted;
+                ReceteleriGetirCompletedEventHandler expected, current;
+                current = receteleriGetirCompleted;
                 do
                 {
-                    _cb = _cb2;
-                    ReceteleriGetirCompletedEventHandler _cb3 = (ReceteleriGetirCompletedEventHandler)Delegate.Combine(_cb, value);
-                    _cb2 = System.Threading.Interlocked.CompareExchange(ref receteleriGetirCompleted, _cb3, _cb);
-                } while ((object)_cb2 != (object)_cb);
+                    expected = current;
+                    ReceteleriGetirCompletedEventHandler updated = (ReceteleriGetirCompletedEventHandler)Delegate.Combine(expected, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref receteleriGetirCompleted, updated, expected);
+                } while ((object)current != (object)expected);
             }
             remove
             {
-                ReceteleriGetirCompletedEventHandler _cb, _cb2;
-                _cb2 = receteleriGetirCompleted;
+                ReceteleriGetirCompletedEventHandler expected, current;
+                current = receteleriGetirCompleted;
                 do
                 {
-                    _cb = _cb2;
-                    ReceteleriGetirCompletedEventHandler _cb3 = (ReceteleriGetirCompletedEventHandler)Delegate.Remove(_cb, value);
-                    _cb2 = System.Threading.Interlocked.CompareExchange(ref receteleriGetirCompleted, _cb3, _cb);
-                } while ((object)_cb2 != (object)_cb);
+                    expected = current;
+                    ReceteleriGetirCompletedEventHandler updated = (ReceteleriGetirCompletedEventHandler)Delegate.Remove(expected, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref receteleriGetirCompleted, updated, expected);
+                } while ((object)current != (object)expected);
             }
         }
         public event ReceteAramaSonucunuSayfaliGetirCompletedEventHandler ReceteAramaSonucunuSayfaliGetirCompleted
         {
             add
             {
-                ReceteAramaSonucunuSayfaliGetirCompletedEventHandler _cb, _cb2;
-                _cb2 = receteAramaSonucunuSayfaliGetirCompleted;
+                ReceteAramaSonucunuSayfaliGetirCompletedEventHandler expected, current;
+                current = receteAramaSonucunuSayfaliGetirCompleted;
                 do
                 {
-                    _cb = _cb2;
-                    ReceteAramaSonucunuSayfaliGetirCompletedEventHandler _cb3 = (ReceteAramaSonucunuSayfaliGetirCompletedEventHandler)Delegate.Combine(_cb, value);
-                    _cb2 = System.Threading.Interlocked.CompareExchange(ref receteAramaSonucunuSayfaliGetirCompleted, _cb3, _cb);
-                } while ((object)_cb2 != (object)_cb);
+                    expected = current;
+                    ReceteAramaSonucunuSayfaliGetirCompletedEventHandler updated = (ReceteAramaSonucunuSayfaliGetirCompletedEventHandler)Delegate.Combine(expected, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref receteAramaSonucunuSayfaliGetirCompleted, updated, expected);
+                } while ((object)current != (object)expected);
             }
             remove
             {
-                ReceteAramaSonucunuSayfaliGetirCompletedEventHandler _cb, _cb2;
-                _cb2 = receteAramaSonucunuSayfaliGetirCompleted;
+                ReceteAramaSonucunuSayfaliGetirCompletedEventHandler expected, current;
+                current = receteAramaSonucunuSayfaliGetirCompleted;
                 do
                 {
-                    _cb = _cb2;
-                    ReceteAramaSonucunuSayfaliGetirCompletedEventHandler _cb3 = (ReceteAramaSonucunuSayfaliGetirCompletedEventHandler)Delegate.Remove(_cb, value);
-                    _cb2 = System.Threading.Interlocked.CompareExchange(ref receteAramaSonucunuSayfaliGetirCompleted, _cb3, _cb);
-                } while ((object)_cb2 != (object)_cb);
+                    expected = current;
+                    ReceteAramaSonucunuSayfaliGetirCompletedEventHandler updated = (ReceteAramaSonucunuSayfaliGetirCompletedEventHandler)Delegate.Remove(expected, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref receteAramaSonucunuSayfaliGetirCompleted, updated, expected);
+                } while ((object)current != (object)expected);
             }
         }
         public event ReceteAramaSonucunuSayisiniGetirCompletedEventHandler ReceteAramaSonucunuSayisiniGetirCompleted
         {
             add
             {
-                ReceteAramaSonucunuSayisiniGetirCompletedEventHandler _cb, _cb2;
-                _cb2 = receteAramaSonucunuSayisiniGetirCompleted;
+                ReceteAramaSonucunuSayisiniGetirCompletedEventHandler expected, current;
+                current = receteAramaSonucunuSayisiniGetirCompleted;
                 do
                 {
-                    _cb = _cb2;
-                    ReceteAramaSonucunuSayisiniGetirCompletedEventHandler _cb3 = (ReceteAramaSonucunuSayisiniGetirCompletedEventHandler)Delegate.Combine(_cb, value);
-                    _cb2 = System.Threading.Interlocked.CompareExchange(ref receteAramaSonucunuSayisiniGetirCompleted, _cb3, _cb);
-                } while ((object)_cb2 != (object)_cb);
+                    expected = current;
+                    ReceteAramaSonucunuSayisiniGetirCompletedEventHandler updated = (ReceteAramaSonucunuSayisiniGetirCompletedEventHandler)Delegate.Combine(expected, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref receteAramaSonucunuSayisiniGetirCompleted, updated, expected);
+                } while ((object)current != (object)expected);
             }
             remove
             {
-                ReceteAramaSonucunuSayisiniGetirCompletedEventHandler _cb, _cb2;
-                _cb2 = receteAramaSonucunuSayisiniGetirCompleted;
+                ReceteAramaSonucunuSayisiniGetirCompletedEventHandler expected, current;
+                current = receteAramaSonucunuSayisiniGetirCompleted;
                 do
                 {
-                    _cb = _cb2;
-                    ReceteAramaSonucunuSayisiniGetirCompletedEventHandler _cb3 = (ReceteAramaSonucunuSayisiniGetirCompletedEventHandler)Delegate.Remove(_cb, value);
-                    _cb2 = System.Threading.Interlocked.CompareExchange(ref receteAramaSonucunuSayisiniGetirCompleted, _cb3, _cb);
-                } while ((object)_cb2 != (object)_cb);
+                    expected = current;
+                    ReceteAramaSonucunuSayisiniGetirCompletedEventHandler updated = (ReceteAramaSonucunuSayisiniGetirCompletedEventHandler)Delegate.Remove(expected, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref receteAramaSonucunuSayisiniGetirCompleted, updated, expected);
+                } while ((object)current != (object)expected);
             }
         }
         
